@@ -1,0 +1,1 @@
+<%@ Application Inherits="MoneyString.Global" Language="C#" %>

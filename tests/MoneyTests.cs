@@ -1,0 +1,28 @@
+using System.Globalization;
+using System.Threading;
+using Xunit;
+
+namespace MoneyString.Tests
+{
+	/// <summary>
+	/// Walks the branches of Money.ToString, with the exact strings it gives.
+	/// </summary>
+	public class MoneyTests
+	{
+		[Theory]
+		[InlineData(5, "Five Dollars")]
+		[InlineData(45, "Forty Five Dollars")]
+		[InlineData(13, "Thirteen Dollars")]
+		[InlineData(345, "Three  Hundred Forty-Five Dollars")]
+		[InlineData(1234567, "One Million Two  Hundred Thirty-Four Thousand Five  Hundred Sixty-Seven Dollars")]
+		[InlineData(12345678, "Twelve Million Three  Hundred Forty-Five Thousand Six  Hundred Seventy-Eight Dollars")]
+		[InlineData(2013, "Two Thousand  Thirteen  Dollars")]
+		[InlineData(1045000, "One Million  Forty-Five Thousand    Dollars")]
+		[InlineData(1000045, "One Million     Forty-Five Dollars")]
+		public void SpellsEachGroupWithItsScaleWord(int money, string expected)
+		{
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			Assert.Equal(expected, Money.ToString(money));
+		}
+	}
+}
