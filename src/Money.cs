@@ -179,12 +179,12 @@ namespace MoneyString
 
 		private enum TensSpecial
 		{
-			Eleven = 1, Twelve, Thirteen, Fourteen, Fithteen, Sixteen, Seventeen, Eightteen, Nineteen 
+			Ten = 0, Eleven, Twelve, Thirteen, Fourteen, Fifteen, Sixteen, Seventeen, Eighteen, Nineteen 
 		};
 
 		private enum Tens
 		{
-			Ten = 1, Twenty, Thirty, Forty, Fifty, Sixty, Seventy, Eighty, Ninenty
+			Ten = 1, Twenty, Thirty, Forty, Fifty, Sixty, Seventy, Eighty, Ninety
 		};
 
 		private enum MoneyPower
