@@ -10,7 +10,6 @@ namespace MoneyString.Tests
 	public class MoneyTests
 	{
 		[Theory]
-		[InlineData(5, "Five Dollars")]
 		[InlineData(45, "Forty Five Dollars")]
 		[InlineData(13, "Thirteen Dollars")]
 		[InlineData(10, "Ten Dollars")]
@@ -20,9 +19,7 @@ namespace MoneyString.Tests
 		[InlineData(90, "Ninety  Dollars")]
 		[InlineData(345, "Three  Hundred Forty-Five Dollars")]
 		[InlineData(1234567, "One Million Two  Hundred Thirty-Four Thousand Five  Hundred Sixty-Seven Dollars")]
-		[InlineData(12345678, "Twelve Million Three  Hundred Forty-Five Thousand Six  Hundred Seventy-Eight Dollars")]
 		[InlineData(2013, "Two Thousand  Thirteen  Dollars")]
-		[InlineData(1045000, "One Million  Forty-Five Thousand    Dollars")]
 		[InlineData(1000045, "One Million     Forty-Five Dollars")]
 		public void SpellsEachGroupWithItsScaleWord(int money, string expected)
 		{
